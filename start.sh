@@ -1,0 +1,62 @@
+#!/usr/bin/env bash
+# Starts the back end on 127.0.0.1:$PORT (default 8080): MariaDB (stubs/mariadb.sh), then
+# 003_WebServicePostPerson/src, freshly built, under fastcgi-mono-server4 behind nginx.
+# Installs what is missing; a second run stops the first one's host and starts it anew.
+set -euo pipefail
+cd "$(dirname "$0")"
+PORT=${PORT:-8080}
+FASTCGI_PORT=${FASTCGI_PORT:-9080}
+root=$PWD/003_WebServicePostPerson/src
+run=/tmp/personregister-backend
+mkdir -p "$run"
+
+missing=""
+command -v mono >/dev/null || missing+=" mono-complete"
+command -v fastcgi-mono-server4 >/dev/null || missing+=" mono-fastcgi-server4"
+command -v nginx >/dev/null || missing+=" nginx"
+command -v curl >/dev/null || missing+=" curl"
+[ -z "$missing" ] || { apt-get update -qq && apt-get install -y -qq $missing >/dev/null; }
+
+bash stubs/mariadb.sh
+
+for pidfile in "$run"/nginx.pid "$run"/fastcgi.pid; do
+    [ -f "$pidfile" ] && kill "$(cat "$pidfile")" 2>/dev/null || true
+    rm -f "$pidfile"
+done
+sleep 1
+
+# The host drops the application when bin/ changes: build first, then start.
+dotnet build -nologo -v q "$root/WebServicePostPerson.csproj"
+
+setsid fastcgi-mono-server4 /applications=/:"$root" /socket=tcp:127.0.0.1:$FASTCGI_PORT \
+    </dev/null >"$run/fastcgi.log" 2>&1 &
+echo $! >"$run/fastcgi.pid"
+
+cat >"$run/nginx.conf" <<CONF
+pid $run/nginx.pid;
+error_log $run/nginx-error.log;
+events {}
+http {
+    access_log off;
+    server {
+        listen 127.0.0.1:$PORT;
+        root $root;
+        location / {
+            fastcgi_pass 127.0.0.1:$FASTCGI_PORT;
+            include /etc/nginx/fastcgi_params;
+            fastcgi_param PATH_INFO "";
+            fastcgi_param SCRIPT_FILENAME \$document_root\$fastcgi_script_name;
+        }
+    }
+}
+CONF
+nginx -c "$run/nginx.conf"
+
+url=http://127.0.0.1:$PORT
+for _ in $(seq 90); do
+    curl -sf -o /dev/null "$url/PersonWCFService.svc?wsdl" && break
+    sleep 1
+done
+curl -sf -o /dev/null "$url/PersonWCFService.svc?wsdl"
+echo "Back end at $url:"
+echo "  $url/PersonWCFService.svc (WSDL: $url/PersonWCFService.svc?wsdl)"
