@@ -60,3 +60,4 @@ done
 curl -sf -o /dev/null "$url/PersonWCFService.svc?wsdl"
 echo "Back end at $url:"
 echo "  $url/PersonWCFService.svc (WSDL: $url/PersonWCFService.svc?wsdl)"
+echo "  $url/PersonWebService.asmx (WSDL: $url/PersonWebService.asmx?wsdl)"

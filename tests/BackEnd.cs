@@ -56,6 +56,12 @@ namespace BackEnd.Tests
             return Path.GetDirectoryName(path);
         }
 
+        // Every member of a PersonDTO of either client, in the server's order.
+        public static object[] Members(dynamic p)
+        {
+            return new object[] { p.Personnr, p.Fornavn, p.Efternavn, p.Adresse, p.Tlfnr, p.Postnr, p.Distrikt, p.Version };
+        }
+
         // Starts a call and waits for its Completed event, as MainPage's handlers receive it.
         public static T Await<T>(Action<EventHandler<T>> subscribe, Action start) where T : AsyncCompletedEventArgs
         {

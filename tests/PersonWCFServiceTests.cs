@@ -53,8 +53,7 @@ namespace BackEnd.Tests
 
             Assert.Equal(new[] { 99001, 99002, 99003 }, alle.Select(p => p.Personnr).OrderBy(n => n));
             PersonDTO soeren = alle.Single(p => p.Personnr == 99001);
-            Assert.Equal(new object[] { "Søren", "Østergård", "Ågade 1", "11111111", 99002, "Åbenrå", 0 },
-                new object[] { soeren.Fornavn, soeren.Efternavn, soeren.Adresse, soeren.Tlfnr, soeren.Postnr, soeren.Distrikt, soeren.Version });
+            Assert.Equal(new object[] { 99001, "Søren", "Østergård", "Ågade 1", "11111111", 99002, "Åbenrå", 0 }, BackEnd.Members(soeren));
         }
 
         [Fact]
@@ -78,9 +77,7 @@ namespace BackEnd.Tests
         [Fact]
         public void GetPersonMedPersonnr_gives_the_person_or_null()
         {
-            PersonDTO anna = MedPersonnr(99002);
-            Assert.Equal(new object[] { "Anna", "Østergård", "Bvej 2", "22222222", 99001, "Ærøskøbing", 0 },
-                new object[] { anna.Fornavn, anna.Efternavn, anna.Adresse, anna.Tlfnr, anna.Postnr, anna.Distrikt, anna.Version });
+            Assert.Equal(new object[] { 99002, "Anna", "Østergård", "Bvej 2", "22222222", 99001, "Ærøskøbing", 0 }, BackEnd.Members(MedPersonnr(99002)));
             Assert.Null(MedPersonnr(99098));
             Assert.Null(MedPersonnr(99004));
         }
@@ -94,9 +91,7 @@ namespace BackEnd.Tests
             bo.Postnr = 99001;
 
             Assert.True(Ret(bo));
-            PersonDTO gemt = MedPersonnr(99003);
-            Assert.Equal(new object[] { "Bodil", "Andersen", "Æblevej 5", "33333333", 99001, "Ærøskøbing", 1 },
-                new object[] { gemt.Fornavn, gemt.Efternavn, gemt.Adresse, gemt.Tlfnr, gemt.Postnr, gemt.Distrikt, gemt.Version });
+            Assert.Equal(new object[] { 99003, "Bodil", "Andersen", "Æblevej 5", "33333333", 99001, "Ærøskøbing", 1 }, BackEnd.Members(MedPersonnr(99003)));
 
             bo.Fornavn = "Bent";
             Assert.False(Ret(bo));

@@ -5,6 +5,11 @@ namespace WebServicePostPerson
     [DataContract]
     public class PersonDTO
     {
+        // For the XmlSerializer of PersonWebService.
+        public PersonDTO()
+        {
+        }
+
         public PersonDTO(int Personnr, string Fornavn, string Efternavn, string Adresse, string Tlfnr, int Postnr, string Distrikt, int Version)
         {
             this.Personnr = Personnr;
