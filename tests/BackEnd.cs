@@ -15,8 +15,6 @@ namespace BackEnd.Tests
     // The back end as start.sh runs it, and the rows the tests put into its database.
     public static class BackEnd
     {
-        public static readonly string Url = "http://127.0.0.1:" + (Environment.GetEnvironmentVariable("PORT") ?? "8080");
-
         // Postcodes 99001-99003 and person numbers 99001-99099 belong to the tests.
         public static void PutRows()
         {

@@ -9,16 +9,11 @@ namespace BackEnd.Tests
 {
     public class PersonWCFServiceTests
     {
-        private readonly PersonWCFServiceClient client = Client("/PersonWCFService.svc");
+        private readonly PersonWCFServiceClient client = new PersonWCFServiceClient();
 
         public PersonWCFServiceTests()
         {
             BackEnd.PutRows();
-        }
-
-        private static PersonWCFServiceClient Client(string path)
-        {
-            return new PersonWCFServiceClient(new BasicHttpBinding(), new EndpointAddress(BackEnd.Url + path));
         }
 
         private PersonDTO[] MedNavn(string fornavn, string efternavn, bool orderEfternavnFornavn)
@@ -101,7 +96,8 @@ namespace BackEnd.Tests
         [Fact]
         public void A_failed_call_reaches_the_completed_handler_as_an_error_that_Result_throws()
         {
-            PersonWCFServiceClient wrong = Client("/NoSuchService.svc");
+            PersonWCFServiceClient wrong = new PersonWCFServiceClient();
+            wrong.Endpoint.Address = new EndpointAddress(new Uri(wrong.Endpoint.Address.Uri, "/NoSuchService.svc"));
             GetAllePersonerCompletedEventArgs e = BackEnd.Await<GetAllePersonerCompletedEventArgs>(h => wrong.GetAllePersonerCompleted += h,
                 () => wrong.GetAllePersonerAsync());
 

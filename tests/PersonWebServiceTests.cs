@@ -1,5 +1,4 @@
 using System.Linq;
-using System.ServiceModel;
 using SilverlightApplication.PersonServiceReference;
 using Xunit;
 
@@ -7,8 +6,7 @@ namespace BackEnd.Tests
 {
     public class PersonWebServiceTests
     {
-        private readonly PersonWebServiceSoapClient client =
-            new PersonWebServiceSoapClient(new BasicHttpBinding(), new EndpointAddress(BackEnd.Url + "/PersonWebService.asmx"));
+        private readonly PersonWebServiceSoapClient client = new PersonWebServiceSoapClient();
 
         public PersonWebServiceTests()
         {

@@ -4,7 +4,7 @@ using System.Windows.Controls;
 using System.Windows.Ink;
 using System.Windows.Media.Animation;
 using SilverlightApplication.PersonServiceReference;
-using SilverlightApplication.PersonWcfServiceReference;
+using SilverlightApplication.PersonWCFServiceReference;
 
 namespace SilverlightApplication
 {
@@ -38,13 +38,13 @@ namespace SilverlightApplication
 
         private void button2_Click(object sender, RoutedEventArgs e)
         {
-            PersonWcfServiceClient client = new PersonWcfServiceClient();
-              client.GetAllePersonerCompleted +=new EventHandler<PersonWcfServiceReference.GetAllePersonerCompletedEventArgs>(GetAllePersonerCompletedEventHandler2);
+            PersonWCFServiceClient client = new PersonWCFServiceClient();
+              client.GetAllePersonerCompleted +=new EventHandler<PersonWCFServiceReference.GetAllePersonerCompletedEventArgs>(GetAllePersonerCompletedEventHandler2);
                client.GetAllePersonerAsync();
                
         }
 
-        private void GetAllePersonerCompletedEventHandler2(object sender, PersonWcfServiceReference.GetAllePersonerCompletedEventArgs e)
+        private void GetAllePersonerCompletedEventHandler2(object sender, PersonWCFServiceReference.GetAllePersonerCompletedEventArgs e)
         {
             // Same failure handling as the older service, since e.Result throws on error here too.
             try
