@@ -10,19 +10,14 @@ root=$PWD/003_WebServicePostPerson/src
 run=/tmp/personregister-backend
 mkdir -p "$run"
 
-missing=""
-command -v mono >/dev/null || missing+=" mono-complete"
-command -v fastcgi-mono-server4 >/dev/null || missing+=" mono-fastcgi-server4"
-command -v nginx >/dev/null || missing+=" nginx"
-command -v curl >/dev/null || missing+=" curl"
-[ -z "$missing" ] || { apt-get update -qq && apt-get install -y -qq $missing >/dev/null; }
+packages="mono-complete mono-fastcgi-server4 nginx curl"
+dpkg -s $packages >/dev/null 2>&1 ||
+    { apt-get update -qq && DEBIAN_FRONTEND=noninteractive apt-get install -y -qq $packages >/dev/null; }
 
 bash stubs/mariadb.sh
 
-for pidfile in "$run"/nginx.pid "$run"/fastcgi.pid; do
-    [ -f "$pidfile" ] && kill "$(cat "$pidfile")" 2>/dev/null || true
-    rm -f "$pidfile"
-done
+pkill -f "nginx -c $run/nginx.conf" || true
+pkill -f "/socket=tcp:127.0.0.1:$FASTCGI_PORT" || true
 sleep 1
 
 # The host drops the application when bin/ changes: build first, then start.
@@ -30,7 +25,6 @@ dotnet build -nologo -v q "$root/WebServicePostPerson.csproj"
 
 setsid fastcgi-mono-server4 /applications=/:"$root" /socket=tcp:127.0.0.1:$FASTCGI_PORT \
     </dev/null >"$run/fastcgi.log" 2>&1 &
-echo $! >"$run/fastcgi.pid"
 
 cat >"$run/nginx.conf" <<CONF
 pid $run/nginx.pid;
