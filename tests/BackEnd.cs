@@ -12,7 +12,7 @@ using Xunit;
 
 namespace BackEnd.Tests
 {
-    // The back end as start.sh runs it, and the rows the tests put into its database.
+    // The rows the tests put into the back end's database, and the calls as MainPage makes them.
     public static class BackEnd
     {
         // Postcodes 99001-99003 and person numbers 99001-99099 belong to the tests.
@@ -33,12 +33,13 @@ namespace BackEnd.Tests
                     personnr, fornavn, efternavn, adresse, tlfnr, postnr);
         }
 
+        // The database of the back end's setting in Web.config.
+        private static readonly string database = XDocument.Load(Path.Combine(SourceDirectory(), "..", "003_WebServicePostPerson", "src", "Web.config"))
+            .Descendants("add").Single(a => (string)a.Attribute("key") == "PersonDatabaseServer").Attribute("value").Value + ";Database=PersonDatabase";
+
         private static void Execute(string sql, params object[] values)
         {
-            string webConfig = Path.Combine(SourceDirectory(), "..", "003_WebServicePostPerson", "src", "Web.config");
-            string server = XDocument.Load(webConfig).Descendants("add")
-                .Single(a => (string)a.Attribute("key") == "PersonDatabaseServer").Attribute("value").Value;
-            using (MySqlConnection connection = new MySqlConnection(server + ";Database=PersonDatabase"))
+            using (MySqlConnection connection = new MySqlConnection(database))
             {
                 connection.Open();
                 MySqlCommand command = connection.CreateCommand();
