@@ -45,6 +45,13 @@ namespace System.Data.OleDb
 
         public override void Close() { inner.Close(); }
 
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+                inner.Dispose();
+            base.Dispose(disposing);
+        }
+
         protected override DbTransaction BeginDbTransaction(IsolationLevel isolationLevel) { return inner.BeginTransaction(isolationLevel); }
 
         protected override DbCommand CreateDbCommand() { return inner.CreateCommand(); }

@@ -40,45 +40,49 @@ namespace WebServicePostPerson
             List<PersonDTO> arbejdslisten = new List<PersonDTO>();
 
             //database opkobling
-            IDbConnection forbindelsen = new OleDbConnection(connectionName);
-            forbindelsen.Open();
-
-
-            //SQL sætning
-            IDbCommand sqlSaetningen = forbindelsen.CreateCommand();
-
-            // The inner join drops any person whose Postnr has no Postdistrikt row, so such people
-            // never appear in any result. where_order is appended after the trailing space.
-            sqlSaetningen.CommandText = "SELECT Person.*, Postdistrikt.Distrikt " +
-            "FROM Person INNER JOIN Postdistrikt ON Person.Postnr = Postdistrikt.Postnr " +
-            where_order;
-
-            // Parameters are added in the order given, matching the ? placeholders in where_order
-            // from left to right.
-            foreach (object vaerdi in parametre)
+            using (IDbConnection forbindelsen = new OleDbConnection(connectionName))
             {
-                TilfoejParameter(sqlSaetningen, vaerdi);
+                forbindelsen.Open();
+
+
+                //SQL sætning
+                IDbCommand sqlSaetningen = forbindelsen.CreateCommand();
+
+                // The inner join drops any person whose Postnr has no Postdistrikt row, so such people
+                // never appear in any result. where_order is appended after the trailing space.
+                sqlSaetningen.CommandText = "SELECT Person.*, Postdistrikt.Distrikt " +
+                "FROM Person INNER JOIN Postdistrikt ON Person.Postnr = Postdistrikt.Postnr " +
+                where_order;
+
+                // Parameters are added in the order given, matching the ? placeholders in where_order
+                // from left to right.
+                foreach (object vaerdi in parametre)
+                {
+                    TilfoejParameter(sqlSaetningen, vaerdi);
+                }
+
+                //databasens felter
+                using (IDataReader restultatSaet = sqlSaetningen.ExecuteReader())
+                {
+                    while (restultatSaet.Read())
+                    {
+                        //tilføj person objekt til arbejdslisten
+                        arbejdslisten.Add(new PersonDTO(int.Parse(restultatSaet["Personnr"].ToString()),
+                                                        restultatSaet["Fornavn"].ToString(),
+                                                        restultatSaet["Efternavn"].ToString(),
+                                                        restultatSaet["Adresse"].ToString(),
+                                                        restultatSaet["Tlfnr"].ToString(),
+                                                        int.Parse(restultatSaet["Postnr"].ToString()),
+                                                        restultatSaet["Distrikt"].ToString(),
+                                                        int.Parse(restultatSaet["Version"].ToString())));
+
+                    }
+
+                    restultatSaet.Close();
+                }
+                //luk databasen
+                forbindelsen.Close();
             }
-
-            //databasens felter
-            IDataReader restultatSaet = sqlSaetningen.ExecuteReader();
-            while (restultatSaet.Read())
-            {
-                //tilføj person objekt til arbejdslisten
-                arbejdslisten.Add(new PersonDTO(int.Parse(restultatSaet["Personnr"].ToString()),
-                                                restultatSaet["Fornavn"].ToString(),
-                                                restultatSaet["Efternavn"].ToString(),
-                                                restultatSaet["Adresse"].ToString(),
-                                                restultatSaet["Tlfnr"].ToString(),
-                                                int.Parse(restultatSaet["Postnr"].ToString()),
-                                                restultatSaet["Distrikt"].ToString(),
-                                                int.Parse(restultatSaet["Version"].ToString())));
-
-            }
-
-            restultatSaet.Close();
-            //luk databasen
-            forbindelsen.Close();
 
             return arbejdslisten.ToArray();
         }
@@ -144,40 +148,42 @@ namespace WebServicePostPerson
         {
 
             //database opkobling
-            IDbConnection forbindelsen = new OleDbConnection(connectionName);
-            forbindelsen.Open();
+            using (IDbConnection forbindelsen = new OleDbConnection(connectionName))
+            {
+                forbindelsen.Open();
 
-            //SQL sætning
-            IDbCommand sqlSaetningen = forbindelsen.CreateCommand();
-            // Optimistic concurrency: the row only matches if its Version still equals the one the
-            // client read, and every successful update bumps Version, so a second edit based on
-            // the same read matches no rows.
-            sqlSaetningen.CommandText = "UPDATE Person " +
-                                                        "SET Person.Fornavn=? , " +
-                                                        "Person.Efternavn=?, " +
-                                                        "Person.Adresse=?, " +
-                                                        "Person.Tlfnr=?, " +
-                                                        "Person.Postnr=?, " +
-                                                        "Person.Version=Person.Version+1 " +
-                                                        "WHERE Person.Personnr=? " +
-                                                        "AND Person.Version=?";
-            // OleDb binds ? placeholders by position, so these calls must follow the order of the
-            // placeholders in the SQL, with Personnr and Version last.
-            TilfoejParameter(sqlSaetningen, person.Fornavn);
-            TilfoejParameter(sqlSaetningen, person.Efternavn);
-            TilfoejParameter(sqlSaetningen, person.Adresse);
-            TilfoejParameter(sqlSaetningen, person.Tlfnr);
-            TilfoejParameter(sqlSaetningen, person.Postnr);
-            TilfoejParameter(sqlSaetningen, person.Personnr);
-            TilfoejParameter(sqlSaetningen, person.Version);
+                //SQL sætning
+                IDbCommand sqlSaetningen = forbindelsen.CreateCommand();
+                // Optimistic concurrency: the row only matches if its Version still equals the one the
+                // client read, and every successful update bumps Version, so a second edit based on
+                // the same read matches no rows.
+                sqlSaetningen.CommandText = "UPDATE Person " +
+                                                            "SET Person.Fornavn=? , " +
+                                                            "Person.Efternavn=?, " +
+                                                            "Person.Adresse=?, " +
+                                                            "Person.Tlfnr=?, " +
+                                                            "Person.Postnr=?, " +
+                                                            "Person.Version=Person.Version+1 " +
+                                                            "WHERE Person.Personnr=? " +
+                                                            "AND Person.Version=?";
+                // OleDb binds ? placeholders by position, so these calls must follow the order of the
+                // placeholders in the SQL, with Personnr and Version last.
+                TilfoejParameter(sqlSaetningen, person.Fornavn);
+                TilfoejParameter(sqlSaetningen, person.Efternavn);
+                TilfoejParameter(sqlSaetningen, person.Adresse);
+                TilfoejParameter(sqlSaetningen, person.Tlfnr);
+                TilfoejParameter(sqlSaetningen, person.Postnr);
+                TilfoejParameter(sqlSaetningen, person.Personnr);
+                TilfoejParameter(sqlSaetningen, person.Version);
 
-            int afftecteRaekker = sqlSaetningen.ExecuteNonQuery();
+                int afftecteRaekker = sqlSaetningen.ExecuteNonQuery();
 
-            forbindelsen.Close();
+                forbindelsen.Close();
 
-            // Exactly one row means the edit was saved; zero means the version had changed or the
-            // person number does not exist, and the caller gets false instead of an exception.
-            return (afftecteRaekker == 1);
+                // Exactly one row means the edit was saved; zero means the version had changed or the
+                // person number does not exist, and the caller gets false instead of an exception.
+                return (afftecteRaekker == 1);
+            }
         }
     }
 }
