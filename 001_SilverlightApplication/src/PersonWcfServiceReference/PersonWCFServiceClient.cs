@@ -432,9 +432,9 @@ namespace SilverlightApplication.PersonWCFServiceReference {
 
             public System.IAsyncResult BeginGetAllePersonerMedNavn(string fornavn, string efternavn, bool orderEfternavnFornavn, System.AsyncCallback callback, object asyncState) {
                 object[] _args = new object[3];
-                _args[0] = ((string)(fornavn));
-                _args[1] = ((string)(efternavn));
-                _args[2] = ((bool)(orderEfternavnFornavn));
+                _args[0] = fornavn;
+                _args[1] = efternavn;
+                _args[2] = orderEfternavnFornavn;
                 System.IAsyncResult _result = base.BeginInvoke("GetAllePersonerMedNavn", _args, callback, asyncState);
                 return _result;
             }
@@ -447,9 +447,9 @@ namespace SilverlightApplication.PersonWCFServiceReference {
 
             public System.IAsyncResult BeginGetAllePersonerMedPostnr(int fraPostnr, int tilPostnr, bool orderEfternavnFornavn, System.AsyncCallback callback, object asyncState) {
                 object[] _args = new object[3];
-                _args[0] = ((int)(fraPostnr));
-                _args[1] = ((int)(tilPostnr));
-                _args[2] = ((bool)(orderEfternavnFornavn));
+                _args[0] = fraPostnr;
+                _args[1] = tilPostnr;
+                _args[2] = orderEfternavnFornavn;
                 System.IAsyncResult _result = base.BeginInvoke("GetAllePersonerMedPostnr", _args, callback, asyncState);
                 return _result;
             }
@@ -462,7 +462,7 @@ namespace SilverlightApplication.PersonWCFServiceReference {
 
             public System.IAsyncResult BeginGetPersonMedPersonnr(int personnr, System.AsyncCallback callback, object asyncState) {
                 object[] _args = new object[1];
-                _args[0] = ((int)(personnr));
+                _args[0] = personnr;
                 System.IAsyncResult _result = base.BeginInvoke("GetPersonMedPersonnr", _args, callback, asyncState);
                 return _result;
             }
