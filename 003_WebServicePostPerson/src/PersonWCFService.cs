@@ -22,7 +22,7 @@ namespace WebServicePostPerson
     [AspNetCompatibilityRequirements(RequirementsMode = AspNetCompatibilityRequirementsMode.Required)]
     public class PersonWCFService : IPersonWCFService
     {
-        private string connectionName = "Provider=Microsoft.Jet.OLEDB.4.0;" +
+        private string connectionString = "Provider=Microsoft.Jet.OLEDB.4.0;" +
             "Data Source=|DataDirectory|\\PersonDatabase.mdb;" +
             "Jet OLEDB:Database Password=;";
 
@@ -40,7 +40,7 @@ namespace WebServicePostPerson
             List<PersonDTO> arbejdslisten = new List<PersonDTO>();
 
             //database opkobling
-            using (IDbConnection forbindelsen = new OleDbConnection(connectionName))
+            using (IDbConnection forbindelsen = new OleDbConnection(connectionString))
             {
                 forbindelsen.Open();
 
@@ -62,23 +62,23 @@ namespace WebServicePostPerson
                 }
 
                 //databasens felter
-                using (IDataReader restultatSaet = sqlSaetningen.ExecuteReader())
+                using (IDataReader resultatSaet = sqlSaetningen.ExecuteReader())
                 {
-                    while (restultatSaet.Read())
+                    while (resultatSaet.Read())
                     {
                         //tilføj person objekt til arbejdslisten
-                        arbejdslisten.Add(new PersonDTO(int.Parse(restultatSaet["Personnr"].ToString()),
-                                                        restultatSaet["Fornavn"].ToString(),
-                                                        restultatSaet["Efternavn"].ToString(),
-                                                        restultatSaet["Adresse"].ToString(),
-                                                        restultatSaet["Tlfnr"].ToString(),
-                                                        int.Parse(restultatSaet["Postnr"].ToString()),
-                                                        restultatSaet["Distrikt"].ToString(),
-                                                        int.Parse(restultatSaet["Version"].ToString())));
+                        arbejdslisten.Add(new PersonDTO(int.Parse(resultatSaet["Personnr"].ToString()),
+                                                        resultatSaet["Fornavn"].ToString(),
+                                                        resultatSaet["Efternavn"].ToString(),
+                                                        resultatSaet["Adresse"].ToString(),
+                                                        resultatSaet["Tlfnr"].ToString(),
+                                                        int.Parse(resultatSaet["Postnr"].ToString()),
+                                                        resultatSaet["Distrikt"].ToString(),
+                                                        int.Parse(resultatSaet["Version"].ToString())));
 
                     }
 
-                    restultatSaet.Close();
+                    resultatSaet.Close();
                 }
                 //luk databasen
                 forbindelsen.Close();
@@ -148,7 +148,7 @@ namespace WebServicePostPerson
         {
 
             //database opkobling
-            using (IDbConnection forbindelsen = new OleDbConnection(connectionName))
+            using (IDbConnection forbindelsen = new OleDbConnection(connectionString))
             {
                 forbindelsen.Open();
 
@@ -176,13 +176,13 @@ namespace WebServicePostPerson
                 TilfoejParameter(sqlSaetningen, person.Personnr);
                 TilfoejParameter(sqlSaetningen, person.Version);
 
-                int afftecteRaekker = sqlSaetningen.ExecuteNonQuery();
+                int beroerteRaekker = sqlSaetningen.ExecuteNonQuery();
 
                 forbindelsen.Close();
 
                 // Exactly one row means the edit was saved; zero means the version had changed or the
                 // person number does not exist, and the caller gets false instead of an exception.
-                return (afftecteRaekker == 1);
+                return (beroerteRaekker == 1);
             }
         }
     }
