@@ -17,12 +17,12 @@ namespace SilverlightApplication
 
         private void button1_Click(object sender, RoutedEventArgs e)
         {
-            PersonWebServiceSoapClient CLient = new PersonWebServiceSoapClient();
+            PersonWebServiceSoapClient client = new PersonWebServiceSoapClient();
 
             // Subscribe before starting the call so the completion cannot be missed; each click
             // makes a new client with its own handler.
-            CLient.GetAllePersonerCompleted += new EventHandler<PersonServiceReference.GetAllePersonerCompletedEventArgs>(GetAllePersonerCompletedEventHandler);
-            CLient.GetAllePersonerAsync();
+            client.GetAllePersonerCompleted += new EventHandler<PersonServiceReference.GetAllePersonerCompletedEventArgs>(GetAllePersonerCompletedEventHandler);
+            client.GetAllePersonerAsync();
         }
 
         void GetAllePersonerCompletedEventHandler(object sender, PersonServiceReference.GetAllePersonerCompletedEventArgs e)
